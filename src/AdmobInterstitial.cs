@@ -19,6 +19,7 @@ public class AdmobInterstitial : MonoBehaviour
     public virtual void Awake()
     {
         s_Controller = this;
+        jo?.Dispose();
         jo = new AndroidJavaObject("com.example.googleplayplugin.playads");
         jo.Call("playintads", InterUnit_Id);
     }

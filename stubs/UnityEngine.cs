@@ -25,5 +25,7 @@ namespace UnityEngine
         {
             return (T)(object)Loaded;
         }
+
+        public void Dispose() { }
     }
 }
