@@ -13,7 +13,7 @@ public class AdmobInterstitial : MonoBehaviour
     [NonSerialized]
     public  static string InterUnit_Id = "YOUR_INTERSTITIAL_AD_UNIT_ID";
 
-    public bool bol_ = true;
+    public bool showAd = true;
 
     // Use this for initialization
     public virtual void Awake()
@@ -29,11 +29,11 @@ public class AdmobInterstitial : MonoBehaviour
     {
 
         // The plugin is polled every frame until the ad is ready.
-        if (jo.Call<bool>("isInterstitialLoaded") && bol_)
+        if (jo.Call<bool>("isInterstitialLoaded") && showAd)
         {
             // Cleared before the display call so later frames never show the ad again, even while
             // the plugin still reports it loaded.
-            bol_ = false;
+            showAd = false;
            jo.Call("displayInterstitial");
         }
     }
